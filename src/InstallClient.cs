@@ -29,6 +29,7 @@ namespace VelreTia
             // selections agree with the screen before any box is validated.
             userSelections.databaseServerName = "localhost";
             userSelections.databaseInstanceName = "SQLEXPRESS";
+            userSelections.instanceToInstallDBTo = "SQLEXPRESS";
 
             // The client is installed unless the user ticks the opt-out box.
             userSelections.installClient = true;
