@@ -49,6 +49,7 @@ namespace VelreTia
             {
                 labelYes.Visible = false;
                 userSelections.installClient = false;
+                radioButtonAttachDbFileName.Enabled = false;
                 radioButtonSQLServerSecurity.Enabled = false;
                 radioButtonWindowsSecurity.Enabled = false;
                 textBoxInstanceName.Enabled = false;
@@ -60,6 +61,7 @@ namespace VelreTia
             {
                 labelYes.Visible = true;
                 userSelections.installClient = true;
+                radioButtonAttachDbFileName.Enabled = true;
                 radioButtonSQLServerSecurity.Enabled = true;
                 radioButtonWindowsSecurity.Enabled = true;
                 textBoxInstanceName.Enabled = true;
