@@ -87,6 +87,7 @@ namespace VelreTia
                 textBoxSQLServerPassword.Text = "Not Applicable";
                 textBoxSQLServerUser.Enabled = false;
                 textBoxSQLServerPassword.Enabled = false;
+                userSelections.clientSecurityType = "DbFileAttach";
             }
             if (radioButtonWindowsSecurity.Checked == true)
             {
@@ -95,10 +96,12 @@ namespace VelreTia
                 textBoxSQLServerPassword.Text = "Not Applicable";
                 textBoxSQLServerUser.Enabled = false;
                 textBoxSQLServerPassword.Enabled = false;
+                userSelections.clientSecurityType = "Windows";
             }
             if (radioButtonSQLServerSecurity.Checked == true)
             {
                 textBoxServerName.Text = "localhost";
+                userSelections.clientSecurityType = "SQL Server";
                 // Restores what the user last validated so switching away and back to SQL Server
                 // security keeps the typed credentials.
                 textBoxSQLServerUser.Text = userSelections.databaseUser;
@@ -138,8 +141,8 @@ namespace VelreTia
         }
 
         /// <summary>
-        /// Of the three handlers, only this one records clientSecurityType; the values stored are
-        /// "DbFileAttach", "Windows" and "SQL Server".
+        /// This handler and the attach handler record clientSecurityType, so every switch reaches
+        /// one of them; the values stored are "DbFileAttach", "Windows" and "SQL Server".
         /// </summary>
         private void radioButtonWindowsSecurity_CheckedChanged(object sender, EventArgs e)
         {
