@@ -26,7 +26,6 @@ namespace VelreTia
             pages = new UserControl[] { new InstallClient(userSelections), new InstallSelections(userSelections), new Final(userSelections) };
             foreach (UserControl page in pages)
             {
-                page.Location = new Point(0, 0);
                 page.Visible = false;
                 this.Controls.Add(page);
             }
