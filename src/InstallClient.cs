@@ -66,8 +66,8 @@ namespace VelreTia
                 radioButtonWindowsSecurity.Enabled = true;
                 textBoxInstanceName.Enabled = true;
                 textBoxServerName.Enabled = true;
-                textBoxSQLServerPassword.Enabled = true;
-                textBoxSQLServerUser.Enabled = true;
+                textBoxSQLServerPassword.Enabled = radioButtonSQLServerSecurity.Checked;
+                textBoxSQLServerUser.Enabled = radioButtonSQLServerSecurity.Checked;
             }
         }
 

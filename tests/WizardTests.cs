@@ -167,7 +167,8 @@ namespace VelreTia.Tests
 
             Click("buttonBack");
             noClient.Checked = false;
-            Assert.All(inputs, name => Assert.True(Find<Control>(name).Enabled, name));
+            Assert.All(inputs.Take(5), name => Assert.True(Find<Control>(name).Enabled, name));
+            Assert.All(inputs.Skip(5), name => Assert.False(Find<Control>(name).Enabled, name));
             Click("buttonNext");
             Assert.DoesNotContain("Nothing has been selected for installation.", Summary());
         }
