@@ -187,10 +187,10 @@ namespace VelreTia
             }
 
             // Server name is checked here as well as in its own handler, so a space is caught
-            // whenever the instance box loses focus.
-            if (textBoxServerName.Text.Contains(" "))
+            // whenever the instance box loses focus; attach mode has no server, only the placeholder.
+            if (radioButtonAttachDbFileName.Checked == false && textBoxServerName.Text.Contains(" "))
             {
-                MessageBox.Show(@"Invalid Value for Server Name", textBoxServerName.Text + " is not valid for Server Name.");
+                MessageBox.Show(textBoxServerName.Text + " is not valid for Server Name.", @"Invalid Value for Server Name");
                 textBoxServerName.Text = "";
             }
 
@@ -219,7 +219,7 @@ namespace VelreTia
                 }
                 if (textBoxSQLServerUser.Text.Contains(" "))
                 {
-                    MessageBox.Show(@"Invalid Value for SQL Server User", textBoxSQLServerUser.Text + " is not valid for SQL Server User.");
+                    MessageBox.Show(textBoxSQLServerUser.Text + " is not valid for SQL Server User.", @"Invalid Value for SQL Server User");
                     textBoxSQLServerUser.Text = "";
                 }
 

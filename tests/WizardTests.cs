@@ -179,6 +179,10 @@ namespace VelreTia.Tests
             // Under Windows security the placeholders stand and nothing is asked.
             Assert.Empty(ValidateClosingMessages());
             Assert.Equal("Not Applicable", Find<TextBox>("textBoxSQLServerUser").Text);
+            // Under attach the server box holds the placeholder, which is not refused.
+            Find<RadioButton>("radioButtonAttachDbFileName").Checked = true;
+            Assert.Empty(ValidateClosingMessages());
+            Assert.Equal("Not Applicable", Find<TextBox>("textBoxServerName").Text);
 
             Find<RadioButton>("radioButtonSQLServerSecurity").Checked = true;
             Find<TextBox>("textBoxInstanceName").Text = "mssqlserver";
@@ -188,8 +192,8 @@ namespace VelreTia.Tests
             List<string> captions = ValidateClosingMessages();
 
             Assert.Contains("Leave instance blank for default instance", captions);
-            Assert.Contains("db host is not valid for Server Name.", captions);
-            Assert.Contains("app user is not valid for SQL Server User.", captions);
+            Assert.Contains("Invalid Value for Server Name", captions);
+            Assert.Contains("Invalid Value for SQL Server User", captions);
             Assert.Contains("Database Password Required", captions);
             Assert.Equal("", Find<TextBox>("textBoxInstanceName").Text);
             Assert.Equal("", Find<TextBox>("textBoxServerName").Text);
