@@ -186,7 +186,7 @@ namespace VelreTia
                 textBoxInstanceName.Text = "";
             }
 
-            // Server name is checked here as well as in its own handler, so a space is caught
+            // Server name is checked here, not in its own handler, so a space is caught
             // whenever the instance box loses focus; attach mode has no server, only the placeholder.
             if (radioButtonAttachDbFileName.Checked == false && textBoxServerName.Text.Contains(" "))
             {
