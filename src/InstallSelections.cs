@@ -93,7 +93,7 @@ namespace VelreTia {
                 for (int i = 0; i <= instanceCount - 1; i++) {
                     // Case is ignored, so "sqlexpress" matches an instance named "SQLEXPRESS".
                     // instanceToInstallDBTo must not be null here.
-                    if (localReferenceToUserSelections.instanceToInstallDBTo.ToUpper() == instanceList[i].ToString().ToUpper()) {
+                    if (localReferenceToUserSelections.instanceToInstallDBTo.ToUpper() == instanceList[i].ToUpper()) {
                         localReferenceToUserSelections.useExistingInstance = true;
                     }
                 }
