@@ -62,7 +62,7 @@ namespace VelreTia
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.label2);
             this.Controls.Add(this.label1);
-            this.Name = "Welcome";
+            this.Name = "Final";
             this.Size = new System.Drawing.Size(500, 400);
             this.ResumeLayout(false);
             this.PerformLayout();
